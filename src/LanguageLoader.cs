@@ -23,7 +23,7 @@ public class LanguageLoader : MonoBehaviour {
 	
 	public static bool[] UpdateLanguageComplete ;
 	/// <summary>
-	/// Set in the Inspector. It must be at least 57, or the caption assignments below throw
+	/// Set in the Inspector. It must be at least 58, or the caption assignments below throw
 	/// IndexOutOfRangeException. Every array gets this length, so slots that are never assigned
 	/// stay null or 0 and are still copied by the loops in Update.
 	/// </summary>
@@ -105,7 +105,7 @@ public class LanguageLoader : MonoBehaviour {
 		UN_KEY_COMMONLANG[54]=54;
 		UN_KEY_COMMONLANG[55]=55;
 		UN_KEY_COMMONLANG[56]=56;
-		UN_KEY_COMMONLANG[56]=57;
+		UN_KEY_COMMONLANG[57]=57;
 		
 		USA [0] = "Play";//0
 		USA [1] = "Quit"; 
@@ -164,7 +164,7 @@ public class LanguageLoader : MonoBehaviour {
 		USA [54] = "Play";// 54
 		USA [55] = "Congratulations";// 55
 		USA [56] = "Times Up";// 56
-		USA [56] = "Previous Episode";
+		USA [57] = "Previous Episode";
 		
 		Spanish [0] = "Jugar";//0
 		Spanish [1] = "Salir";
@@ -223,7 +223,7 @@ public class LanguageLoader : MonoBehaviour {
 		Spanish [54] = "Jugar";// 54
 		Spanish [55] = "Enhorabuena";// 55
 		Spanish [56] = "Se acabÃ³ el tiempo";// 56
-		Spanish [56] = "Anterior Episodio";
+		Spanish [57] = "Anterior Episodio";
 		
 		
 		
@@ -285,7 +285,7 @@ public class LanguageLoader : MonoBehaviour {
 		Portuguese [54] = "Jogar";// 54
 		Portuguese [55] = "ParabÃ©ns";// 55
 		Portuguese [56] = "Tiempo Esgotado";// 56
-		Portuguese [56] = "Anterior EpisÃ³dio";
+		Portuguese [57] = "Anterior EpisÃ³dio";
 		
 		
 		
