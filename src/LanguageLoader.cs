@@ -612,6 +612,7 @@ public class LanguageLoader : MonoBehaviour {
 			// The selection is saved even when no case matched, so the value read back by Start on
 			// the next launch is the one held here.
 			PlayerPrefs.SetInt("SelectedLanuuage",AppCount.LanguageSelected);
+			PlayerPrefs.SetInt("GLC",1);
 			// This is cleared only after all writes are done, so a change made in the same frame
 			// waits for the next one.
 			AppCount.LanguageChanged = false;	

@@ -58,4 +58,20 @@ public class LanguageLoaderTests {
 		Assert.Equal (4, PlayerPrefs.GetInt ("SelectedLanuuage"));
 		Assert.False (AppCount.LanguageChanged);
 	}
+
+	[Fact]
+	public void ChosenLanguageIsRestoredAtNextLaunch () {
+		Choose (Launch (), 2);
+		Launch ();
+		Assert.Equal (2, AppCount.LanguageSelected);
+		Assert.Equal ("Jugar", PlayerPrefs.GetString ("LANG0"));
+	}
+
+	[Fact]
+	public void StoredSelectionOfZeroStartsInEnglish () {
+		PlayerPrefs.SetInt ("GLC", 1);
+		Launch ();
+		Assert.Equal (1, AppCount.LanguageSelected);
+		Assert.Equal (1, PlayerPrefs.GetInt ("SelectedLanuuage"));
+	}
 }
